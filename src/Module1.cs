@@ -316,23 +316,25 @@ namespace ClassTp
                                                                 if (n != 0)
                                                                 {
                                                                     var loopTo7 = n - 1;
-                                                                    // This loop body always ends in a break on its first
-                                                                    // pass, so only row 0 is compared with the new name
-                                                                    // before the rename is decided.
+                                                                    // Every live row is compared with the new name before
+                                                                    // the rename is decided; a match leaves it unchanged.
+                                                                    bool existe = false;
                                                                     for (int j = 0; j <= loopTo7; j++)
                                                                     {
                                                                         if (Operators.CompareString(nom_etu[j], last_name, false) == 0)
                                                                         {
                                                                             Console.WriteLine(" Deja existe... " + last_name);
                                                                             Console.ReadLine();
+                                                                            existe = true;
                                                                             break;
                                                                         }
+                                                                    }
 
-                                                                        Console.WriteLine("    " + nom_etu[i] + " --------> " + last_name);
-                                                                        nom_etu[i] = last_name;
-                                                                        Console.ReadLine();
+                                                                    if (existe)
                                                                         break;
-                                                                    }                // n0uveau nom modifier stocker dans nom_etu[i]
+                                                                    Console.WriteLine("    " + nom_etu[i] + " --------> " + last_name);
+                                                                    nom_etu[i] = last_name;
+                                                                    Console.ReadLine();                // n0uveau nom modifier stocker dans nom_etu[i]
                                                                 }
 
                                                                 break;
