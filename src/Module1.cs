@@ -62,9 +62,14 @@ namespace ClassTp
                     Console.WriteLine("     taper 4 pour supprimer un etudiant.");
                     Console.WriteLine("     taper 5 pour afficher la liste des etudiant.");
                     Console.WriteLine("     taper 6 pour quitter.");
-                    // Conversions.ToInteger throws on text that is not a number, and nothing
-                    // catches it, so a bad menu entry ends the program.
-                    menu = Conversions.ToInteger(Console.ReadLine());
+                    // Text that is not a number leaves menu at 0, like any number outside 1..6.
+                    try
+                    {
+                        menu = Conversions.ToInteger(Console.ReadLine());
+                    }
+                    catch (InvalidCastException)
+                    {
+                    }
                     // Numbers outside 1..6 fall through and the menu is simply shown again.
                     if (menu >= 1 & menu <= 6)
                     {
@@ -110,7 +115,14 @@ namespace ClassTp
                                         do                                                                                //demmende la note 1 2 3 de l'étudiant n° n + 1
                                         {
                                             Console.WriteLine("Donner la note: " + Conversions.ToString(loop + 1) + ":");
-                                            note[n, loop] = Conversions.ToDouble(Console.ReadLine());
+                                            try
+                                            {
+                                                note[n, loop] = Conversions.ToDouble(Console.ReadLine());
+                                            }
+                                            catch (InvalidCastException)
+                                            {
+                                                continue;
+                                            }
                                             if (note[n, loop] >= 0d & note[n, loop] <= 20d)
                                             {
                                                 // Each mark is rounded before the average, e.g.
@@ -166,7 +178,14 @@ namespace ClassTp
                                     Console.Clear();
                                     Console.WriteLine();
                                     Console.WriteLine("Donner le nombre des etudiants: ");     // demande combine on veut ajouter d'etudiant
-                                    n0 = Conversions.ToInteger(Console.ReadLine());         // stocker le nombre d'étudiant
+                                    try
+                                    {
+                                        n0 = Conversions.ToInteger(Console.ReadLine());         // stocker le nombre d'étudiant
+                                    }
+                                    catch (InvalidCastException)
+                                    {
+                                        break;
+                                    }
                                     // Rejects the whole batch when it would exceed ten rows, e.g.
                                     // n = 7 and n0 = 4 gives 11, so nothing is added.
                                     if (n0 + n > 10)
@@ -202,7 +221,14 @@ namespace ClassTp
                                             do                                                                                //demmende la note 1 2 3 de l'étudiant n° n + 1
                                             {
                                                 Console.WriteLine("Donner la note: " + Conversions.ToString(loop + 1) + ":");
-                                                note[n, loop] = Conversions.ToDouble(Console.ReadLine());
+                                                try
+                                                {
+                                                    note[n, loop] = Conversions.ToDouble(Console.ReadLine());
+                                                }
+                                                catch (InvalidCastException)
+                                                {
+                                                    continue;
+                                                }
                                                 if (note[n, loop] >= 0d & note[n, loop] <= 20d)
                                                 {
                                                     note[n, loop] = Math.Round(note[n, loop], 2);
@@ -299,7 +325,13 @@ namespace ClassTp
                                                         Console.WriteLine("     taper 2 pour modifier la remarque.");
                                                         Console.WriteLine("     taper 3 pour modifier les notes.");
                                                         Console.WriteLine("     taper 4 pour quitter.");
-                                                        y = Conversions.ToInteger(Console.ReadLine());
+                                                        try
+                                                        {
+                                                            y = Conversions.ToInteger(Console.ReadLine());
+                                                        }
+                                                        catch (InvalidCastException)
+                                                        {
+                                                        }
                                                         Console.Clear();
                                                     }
                                                     while (y < 1 | y > 4);
@@ -361,7 +393,14 @@ namespace ClassTp
                                                                 while (true)
                                                                 {
                                                                     Console.WriteLine("donne la nouvelle note numero " + Conversions.ToString(j + 1) + ":");
-                                                                    new_note = Conversions.ToDouble(Console.ReadLine());
+                                                                    try
+                                                                    {
+                                                                        new_note = Conversions.ToDouble(Console.ReadLine());
+                                                                    }
+                                                                    catch (InvalidCastException)
+                                                                    {
+                                                                        continue;
+                                                                    }
                                                                     if (new_note >= 0d & new_note <= 20d)
                                                                     {
                                                                         Console.WriteLine("    " + Conversions.ToString(note[i, j]) + " --------> " + Conversions.ToString(Math.Round(new_note, 2)));

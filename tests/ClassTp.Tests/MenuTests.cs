@@ -74,11 +74,11 @@ namespace ClassTp.Tests
         [Fact]
         public void StartShowsLoadingWaitsForEnterAndQuitsOnSix()
         {
-            var output = Run("0", "7", "6", "");
+            var output = Run("0", "7", "abc", "", "6", "");
 
             Assert.Contains(" chargement: 100% ", output);
             Assert.Contains("appuyer sur entry.", output);
-            Assert.Equal(3, Count(output, "taper 1 pour ajouter un etudiant."));
+            Assert.Equal(5, Count(output, "taper 1 pour ajouter un etudiant."));
             Assert.Contains("-------->GOOD BY<--------", output);
         }
 
@@ -88,12 +88,12 @@ namespace ClassTp.Tests
             var output = Run(
             [
                 "1", "Alice", "12", "9.5", "10", "bien", "",
-                "1", "Bob", "5", "25", "6", "7", "faible", "",
+                "1", "Bob", "5", "25", "x", "6", "7", "faible", "",
                 "1", "Alice", "",
                 .. ListAndQuit,
             ]);
 
-            Assert.Equal(3, Count(output, "Donner la note: 2:"));
+            Assert.Equal(4, Count(output, "Donner la note: 2:"));
             Assert.Contains(" Deja existe... Alice", output);
             Assert.Equal(AliceRow + BobRow, LastList(output));
         }
@@ -103,15 +103,16 @@ namespace ClassTp.Tests
         {
             var output = Run(
             [
+                "2", "x",
                 "2", "2",
                 "Alice", "12", "9.5", "10", "bien",
-                "Bob", "5", "-1", "6", "7", "faible",
+                "Bob", "5", "-1", "", "6", "7", "faible",
                 "",
                 "2", "9", "",
                 .. ListAndQuit,
             ]);
 
-            Assert.Equal(3, Count(output, "Donner la note: 2:"));
+            Assert.Equal(4, Count(output, "Donner la note: 2:"));
             Assert.Contains("     Pas d'espase!!!", output);
             Assert.Equal(AliceRow + BobRow, LastList(output));
         }
@@ -123,8 +124,8 @@ namespace ClassTp.Tests
             [
                 .. ThreeStudents,
                 "3", "Bob",
-                "2", "excellent", "",
-                "3", "18", "", "25", "19", "", "20", "",
+                "abc", "2", "excellent", "",
+                "3", "18", "", "x", "25", "19", "", "20", "",
                 "1", "Carol", "",
                 "1", "Dana", "",
                 "4",
