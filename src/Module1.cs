@@ -37,13 +37,13 @@ namespace ClassTp
             // wrapping.
             checked
             {
-                for (int n1 = 1, loopTo = 20; n1 <= loopTo; n1++)    //chargement
+                for (int n1 = 1; n1 <= 20; n1++)    //chargement
                 {
                     Console.Clear();
                     Console.Write(" chargement: " + (n1 * 5).ToString() + "% ");
                     // Empty busy loop used only as a delay between progress steps; its speed
                     // depends on the machine.
-                    for (int n2 = 1, loopTo1 = 33333333; n2 <= loopTo1; n2++)
+                    for (int n2 = 1; n2 <= 33333333; n2++)
                         ;
                 }
 
@@ -99,8 +99,7 @@ namespace ClassTp
                                         // With n == 0 there is no earlier row to compare with.
                                         if (n != 0)
                                         {
-                                            var loopTo2 = n - 1;
-                                            for (i = 0; i <= loopTo2; i++)              //vérifi si le nom est déjà existé
+                                            for (i = 0; i <= n - 1; i++)              //vérifi si le nom est déjà existé
                                                 if (Operators.CompareString(nom_etu[i], nom_etu[n], false) == 0)
                                                 {
                                                     Console.WriteLine(" Deja existe... " + nom_etu[n]);
@@ -197,16 +196,14 @@ namespace ClassTp
                                     else
                                     {
                                         // A zero or negative n0 makes this loop run no times.
-                                        var loopTo3 = n0 - 1;
-                                        for (int l = 0; l <= loopTo3; l++)
+                                        for (int l = 0; l <= n0 - 1; l++)
                                         {
                                             Console.WriteLine();
                                             Console.WriteLine("Donner le nom d'etudiant: " + Conversions.ToString(n + 1));                        // demende le nom d'etudiant n° n + 1
                                             nom_etu[n] = Console.ReadLine();
                                             if (n != 0)
                                             {
-                                                var loopTo4 = n - 1;
-                                                for (var j = 0; j <= loopTo4; j++)              //vérifi si le nom est déjà existé
+                                                for (var j = 0; j <= n - 1; j++)              //vérifi si le nom est déjà existé
                                                     if (Operators.CompareString(nom_etu[j], nom_etu[n], false) == 0)
                                                     {
                                                         Console.WriteLine(" Deja existe... " + nom_etu[n]);
@@ -292,8 +289,7 @@ namespace ClassTp
 
                                     else
                                     {
-                                        var loopTo5 = n - 1;
-                                        for (i = 0; i <= loopTo5; i++)                // affiche la liste d'est iadiants avent de modifier
+                                        for (i = 0; i <= n - 1; i++)                // affiche la liste d'est iadiants avent de modifier
                                         {
                                             Console.WriteLine();
                                             Console.WriteLine("  **********************");
@@ -306,10 +302,9 @@ namespace ClassTp
 
                                         Console.WriteLine("Donner le nom de l'etudiant a modifier: ");           // recherge quelle est la position de l'étudiant a modifier
                                         var = Console.ReadLine();
-                                        var loopTo6 = n - 1;
                                         // Only the first row whose name matches is edited; the
                                         // break after the edit loop stops the search.
-                                        for (i = 0; i <= loopTo6; i++)
+                                        for (i = 0; i <= n - 1; i++)
                                             if (Operators.CompareString(nom_etu[i], var, false) == 0)
                                             {
                                                 do
@@ -347,11 +342,10 @@ namespace ClassTp
                                                                 // handled above.
                                                                 if (n != 0)
                                                                 {
-                                                                    var loopTo7 = n - 1;
                                                                     // Every live row is compared with the new name before
                                                                     // the rename is decided; a match leaves it unchanged.
                                                                     bool existe = false;
-                                                                    for (int j = 0; j <= loopTo7; j++)
+                                                                    for (int j = 0; j <= n - 1; j++)
                                                                     {
                                                                         if (Operators.CompareString(nom_etu[j], last_name, false) == 0)
                                                                         {
@@ -469,8 +463,7 @@ namespace ClassTp
 
                                     else
                                     {
-                                        var loopTo9 = n - 1;
-                                        for (i = 0; i <= loopTo9; i++)                     // affiche la liste d'est iadiants avent de supprimer
+                                        for (i = 0; i <= n - 1; i++)                     // affiche la liste d'est iadiants avent de supprimer
                                         {
                                             Console.WriteLine();
                                             Console.WriteLine("  **********************");
@@ -486,8 +479,7 @@ namespace ClassTp
                                         z = 0;
                                         Console.WriteLine("Donner le nom de l'etudiant a supprimer: ");               // choisire l'est iadiant a supprimer
                                         nom = Console.ReadLine();
-                                        var loopTo10 = n - 1;
-                                        for (i = 0; i <= loopTo10; i++)                   // vrifier si le nom tapé est dans la liste plus haut
+                                        for (i = 0; i <= n - 1; i++)                   // vrifier si le nom tapé est dans la liste plus haut
                                             if (Operators.CompareString(nom_etu[i], nom, false) == 0)
                                             {
                                                 p = i;
@@ -527,8 +519,7 @@ namespace ClassTp
                                                 // so the read of row i + 1 stays within the live
                                                 // rows; e.g. n = 5, p = 1 copies rows 2, 3, 4 into
                                                 // rows 1, 2, 3.
-                                                var loopTo11 = n - 2;
-                                                for (i = p; i <= loopTo11; i++)
+                                                for (i = p; i <= n - 2; i++)
                                                 {
                                                     nom_etu[i] = nom_etu[i + 1];
                                                     int j = 0;
@@ -578,8 +569,7 @@ namespace ClassTp
                                         Console.WriteLine(" la liste est vide!!!");
                                     else
                                     {
-                                        var loopTo12 = n - 1;
-                                        for (i = 0; i <= loopTo12; i++)                 // affiche d'étudiant par son nom ,son moyen ,sa remarque et admis ou rejet
+                                        for (i = 0; i <= n - 1; i++)                 // affiche d'étudiant par son nom ,son moyen ,sa remarque et admis ou rejet
                                         {
                                             Console.WriteLine();
                                             Console.WriteLine("  **********************");
@@ -598,17 +588,14 @@ namespace ClassTp
                             case 6:
                                 {
                                     Console.Clear();
-                                    checked
+                                    // Closing progress display: five steps of 20%, each
+                                    // delayed by an empty loop.
+                                    for (int n3 = 1; n3 <= 5; n3++)             // chargement
                                     {
-                                        // Closing progress display: five steps of 20%, each
-                                        // delayed by an empty loop.
-                                        for (int n3 = 1, loopTo13 = 5; n3 <= loopTo13; n3++)             // chargement
-                                        {
-                                            Console.Clear();
-                                            Console.Write(" chargement: " + Conversions.ToString(n3 * 20) + "% ");
-                                            for (int i1 = 1, loopTo14 = 99999999; i1 <= loopTo14; i1++)
-                                                ;
-                                        }
+                                        Console.Clear();
+                                        Console.Write(" chargement: " + Conversions.ToString(n3 * 20) + "% ");
+                                        for (int i1 = 1; i1 <= 99999999; i1++)
+                                            ;
                                     }
 
                                     Console.WriteLine();
