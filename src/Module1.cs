@@ -24,12 +24,12 @@ namespace ClassTp
             // last row only needs to lower n.
             int n = 0;    // int où on inscrit le nombre d'étudiant;
             int i;
-            string var;
+            string nom_modif;
             string nom;
             int y = 0;
             int z = 0;
             int p = 0;
-            string last_name;
+            string new_nom;
             string new_r;
             double new_note;
             int n0;
@@ -301,11 +301,11 @@ namespace ClassTp
                                         }
 
                                         Console.WriteLine("Donner le nom de l'etudiant a modifier: ");           // recherge quelle est la position de l'étudiant a modifier
-                                        var = Console.ReadLine();
+                                        nom_modif = Console.ReadLine();
                                         // Only the first row whose name matches is edited; the
                                         // break after the edit loop stops the search.
                                         for (i = 0; i <= n - 1; i++)
-                                            if (Operators.CompareString(nom_etu[i], var, false) == 0)
+                                            if (Operators.CompareString(nom_etu[i], nom_modif, false) == 0)
                                             {
                                                 do
                                                 {
@@ -337,7 +337,7 @@ namespace ClassTp
                                                             {
                                                                 Console.WriteLine();
                                                                 Console.WriteLine("donne la nouvelle nom: ");
-                                                                last_name = Console.ReadLine();
+                                                                new_nom = Console.ReadLine();
                                                                 // n is at least one here, since an empty list is
                                                                 // handled above.
                                                                 if (n != 0)
@@ -347,9 +347,9 @@ namespace ClassTp
                                                                     bool existe = false;
                                                                     for (int j = 0; j <= n - 1; j++)
                                                                     {
-                                                                        if (Operators.CompareString(nom_etu[j], last_name, false) == 0)
+                                                                        if (Operators.CompareString(nom_etu[j], new_nom, false) == 0)
                                                                         {
-                                                                            Console.WriteLine(" Deja existe... " + last_name);
+                                                                            Console.WriteLine(" Deja existe... " + new_nom);
                                                                             Console.ReadLine();
                                                                             existe = true;
                                                                             break;
@@ -358,8 +358,8 @@ namespace ClassTp
 
                                                                     if (existe)
                                                                         break;
-                                                                    Console.WriteLine("    " + nom_etu[i] + " --------> " + last_name);
-                                                                    nom_etu[i] = last_name;
+                                                                    Console.WriteLine("    " + nom_etu[i] + " --------> " + new_nom);
+                                                                    nom_etu[i] = new_nom;
                                                                     Console.ReadLine();                // n0uveau nom modifier stocker dans nom_etu[i]
                                                                 }
 
@@ -409,13 +409,13 @@ namespace ClassTp
                                                                 // The average and verdict are recomputed from all
                                                                 // three stored marks after the new ones are set.
                                                                 note[i, 3] = 0d;              // la moyen ce calcule au-dessous
-                                                                var loopTo8 = 0;
+                                                                var k = 0;
                                                                 do
                                                                 {
-                                                                    note[i, 3] = note[i, 3] + note[i, loopTo8];
-                                                                    loopTo8 += 1;
+                                                                    note[i, 3] = note[i, 3] + note[i, k];
+                                                                    k += 1;
                                                                 }
-                                                                while (loopTo8 <= 2);
+                                                                while (k <= 2);
                                                                 note[i, 3] = Math.Round(note[i, 3] / 3d, 2);
                                                                 if (note[i, 3] >= 10d)
                                                                     r[i, 1] = "Admi";
@@ -442,7 +442,7 @@ namespace ClassTp
                                         // the message.
                                         if (z == 0 & n != 0)
                                         {
-                                            Console.WriteLine(" Pas de: " + var);
+                                            Console.WriteLine(" Pas de: " + nom_modif);
                                             Console.ReadLine();
                                         }
                                     }
